@@ -1,10 +1,10 @@
-using System;using System.Xml;using System.Web;using Ramco.VW.RT.Web.Core;using Plf.Itk.Ramco.Callout;using Plf.Ui.Ramco.Utility;using Plf.Ramco.WebCallout.Interface;namespace alnodex{[System.Serializable]internal sealed class velleno_u_cdcnaut:CILBO{private IIlboCallOut objActEx;private bool bActEx;private EzReport oReportCtrl;private ControlExtensions oCE;private bool bCE;
+using System;using System.Xml;using System.Web;using Ramco.VW.RT.Web.Core;using Plf.Itk.Ramco.Callout;using Plf.Ui.Ramco.Utility;using Plf.Ramco.WebCallout.Interface;namespace alnodex{internal sealed partial class velleno_u_cdcnaut:CILBO{
  /// <summary>
  /// Returns false only when a service fails or an exception is caught. Every other path returns
  /// true, including events this class does not handle. sTargetURL stays empty unless a screen is
  /// launched.
  /// </summary>
- private DynamicLink oDlink;private bool bLink;public override bool PerformTask(string sControlID,string sEventName,string sEventDetails,out string sTargetURL){sTargetURL=string.Empty;string sReportID=string.Empty;string sReportParam=string.Empty;string sReportPath=string.Empty;
+ public override bool PerformTask(string sControlID,string sEventName,string sEventDetails,out string sTargetURL){sTargetURL=string.Empty;string sReportID=string.Empty;string sReportParam=string.Empty;string sReportPath=string.Empty;
 // The start hook runs before the dynamic-link and control-extension context keys are cleared. It
 // therefore still sees the values left by the previous event. Clearing them on every call keeps a
 // stale link id or event name from reaching a task that does not set its own.

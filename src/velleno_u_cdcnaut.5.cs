@@ -43,10 +43,10 @@ namespace alnodex
                 {
                     ilboObjInfo.SetAttribute("at", (string)GetContextValue("ICT_ACTIVE_TAB"));
 
-                    if ((oContext.GetContextValue("SCT_LASTTASK_TYPE")).ToString() == "HELP" && GetContextValue("ICT_PARENTILBO") != null && oContext.GetContextValue("ICT_HELPTASK_TYPE") == null)
+                    if ((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && oContext.GetContextValue("ICT_HELPTASK_TYPE") == null)
                         SetContextValue("ICT_HELPTASK_TYPE", oContext.GetContextValue("SCT_LASTTASK_TYPE").ToString());
                     
-                    if (GetContextValue("ICT_HELPTASK_TYPE").ToString() == "HELP")
+                    if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
                     {
                         ilboObjInfo.SetAttribute("ttype", "HELP");
                         oContext.SetContextValue("SCT_LASTTASK_TYPE", "");

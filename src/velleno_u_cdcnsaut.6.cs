@@ -10,7 +10,6 @@ using Ramco.RichClient.WebCallout;
 using Ramco.Tools.ITKUtility;
 namespace alnodex
 {
-	[Serializable]
     internal sealed partial  class  velleno_u_cdcnsaut: CILBO
 	{
 			/// <summary>

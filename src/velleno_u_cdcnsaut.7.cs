@@ -5,8 +5,7 @@ namespace alnodex
     /// header fields, custom fields, combo lists and result grid onto the fields of five back-end
     /// services, then starts the requested one.
     /// </summary>
-    [System.Serializable()]
-    internal sealed class velleno_u_cdcnsaut : Ramco.VW.RT.Web.Core.CILBO
+    internal sealed partial class velleno_u_cdcnsaut : Ramco.VW.RT.Web.Core.CILBO
     {
         #region override member
         /// <summary>

@@ -7,7 +7,6 @@ using Ramco.VW.RT.State;
 
 namespace alnodex
 {
-	[Serializable]
     internal sealed partial class velleno_u_cdcnsaut: CILBO 
     {
 		/// <summary>

@@ -18,7 +18,7 @@ namespace alnodex
 	// The class for the invoke ILBO velleno_u_cdcnsaut.
 	//
 	[Serializable]
-	internal sealed class velleno_u_cdcnsaut : CILBO
+	internal sealed partial class velleno_u_cdcnsaut : CILBO
 	{
 		private Plf.Ramco.WebCallout.Interface.IIlboCallOut objActEx = null;
 
