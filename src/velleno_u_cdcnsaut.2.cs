@@ -507,7 +507,7 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                     
                     	// These three transactional tasks differ only in the service name. Each
                     	// one marks the last task as TRANS before its hooks run.
-                    	bRetValue = base.ExecuteService("cdcsedrcrsrauthor");
+                    	bRetValue = ExecuteService("cdcsedrcrsrauthor");
                     
                     	if ( bActEx ) {
                     		objActEx.PerformTask_After_ExecuteService(sControlID, sEventName, sEventDetails, ref sTargetURL, ref this.htContextItems, ref oICtxt, ref oISM, ref oIM, ref oISOL, ref oIDB, ref bRetValue);
@@ -543,7 +543,7 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                     		objActEx.PerformTask_Before_ExecuteService(sControlID, sEventName, sEventDetails,  ref sTargetURL, ref this.htContextItems, ref oICtxt, ref oISM, ref oIM, ref oISOL, ref oIDB);
                     	}
                     
-                    	bRetValue = base.ExecuteService("cdcsedrcrsrcdcnau");
+                    	bRetValue = ExecuteService("cdcsedrcrsrcdcnau");
                     
                     	if ( bActEx ) {
                     		objActEx.PerformTask_After_ExecuteService(sControlID, sEventName, sEventDetails, ref sTargetURL, ref this.htContextItems, ref oICtxt, ref oISM, ref oIM, ref oISOL, ref oIDB, ref bRetValue);
@@ -576,7 +576,7 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                     		objActEx.PerformTask_Before_ExecuteService(sControlID, sEventName, sEventDetails,  ref sTargetURL, ref this.htContextItems, ref oICtxt, ref oISM, ref oIM, ref oISOL, ref oIDB);
                     	}
                     
-                    	bRetValue = base.ExecuteService("cdcsedrcrsrdelete");
+                    	bRetValue = ExecuteService("cdcsedrcrsrdelete");
                     
                     	if ( bActEx ) {
                     		objActEx.PerformTask_After_ExecuteService(sControlID, sEventName, sEventDetails, ref sTargetURL, ref this.htContextItems, ref oICtxt, ref oISM, ref oIM, ref oISOL, ref oIDB, ref bRetValue);
