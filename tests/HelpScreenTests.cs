@@ -17,9 +17,10 @@ namespace Tests
             return doc;
         }
 
-        internal static XmlNode Post(params string[] controlsAndValues)
+        /// <summary>Posted screen data: more controls, then control/value pairs for single values.</summary>
+        internal static XmlNode Post(string more, params string[] controlsAndValues)
         {
-            string controls = string.Empty;
+            string controls = more;
             for (int i = 0; i < controlsAndValues.Length; i += 2)
                 controls += "<c n='" + controlsAndValues[i] + "'><v n='" + controlsAndValues[i] + "'>" + controlsAndValues[i + 1] + "</v></c>";
             return Xml("<data fc='' ihsp='0' ivsp='0'><ci>" + controls + "</ci></data>").DocumentElement;
@@ -38,7 +39,7 @@ namespace Tests
         public void PostedValuesRenderBackAndGoToTheNextFetch()
         {
             session.Open("helpondrcrnote");
-            session.Post("helpondrcrnote", Post("itk_text_01", "first note", "hdnhidden1", "h1"));
+            session.Post("helpondrcrnote", Post("", "itk_text_01", "first note", "hdnhidden1", "h1"));
             XmlDocument shown = Xml(session.Show("helpondrcrnote"));
             Assert.Equal("first note", shown.SelectSingleNode("//c[@n='itk_text_01']/v").InnerText);
             session.Open("helpondrcrnote");
@@ -51,7 +52,7 @@ namespace Tests
         public void PostNamingAnUnknownControlRecordsIlbo0010()
         {
             session.Open("helpondrcrnote");
-            Assert.Throws<Exception>(() => session.Post("helpondrcrnote", Post("nosuchcontrol", "x")));
+            Assert.Throws<Exception>(() => session.Post("helpondrcrnote", Post("", "nosuchcontrol", "x")));
             Assert.Equal("ILBO0010", session.Manager.Messages.Messages.Single().Number);
         }
 
