@@ -78,7 +78,7 @@ namespace alnodex
 						reqState.ServiceName = "cdcautmasraccouc";
 						// SERVICE scope limits the transaction to this single service call.
 						reqState.TransactionScope = TransactionScope.SERVICE;
-						return base.BeginExecuteService(cb, reqState); 
+						return BeginExecuteService(cb, reqState); 
 					case "cdcmainsraccoutui":
 						m_context.SetContextValue("SCT_LASTTASK_TYPE","UI");
 						if (bActEx == true)
@@ -91,7 +91,7 @@ namespace alnodex
 						}
 						reqState.ServiceName = "cdcautmasraccout";
 						reqState.TransactionScope = TransactionScope.SERVICE;
-						return base.BeginExecuteService(cb, reqState); 
+						return BeginExecuteService(cb, reqState); 
 					case "cdcmainsrauthortr":
 						m_context.SetContextValue("SCT_LASTTASK_TYPE","TRANS");
 						if (bActEx == true)
@@ -104,7 +104,7 @@ namespace alnodex
 						}
 						reqState.ServiceName = "cdcautmasrauthor";
 						reqState.TransactionScope = TransactionScope.SERVICE;
-						return base.BeginExecuteService(cb, reqState); 
+						return BeginExecuteService(cb, reqState); 
 					case "cdcmainsrcomputtr":
 						m_context.SetContextValue("SCT_LASTTASK_TYPE","TRANS");
 						if (bActEx == true)
@@ -117,7 +117,7 @@ namespace alnodex
 						}
 						reqState.ServiceName = "cdcautmasrcomput";
 						reqState.TransactionScope = TransactionScope.SERVICE;
-						return base.BeginExecuteService(cb, reqState); 
+						return BeginExecuteService(cb, reqState); 
 					case "cdcmainsrcurrenui":
 						m_context.SetContextValue("SCT_LASTTASK_TYPE","UI");
 						if (bActEx == true)
@@ -130,7 +130,7 @@ namespace alnodex
 						}
 						reqState.ServiceName = "cdcautmasrcurren";
 						reqState.TransactionScope = TransactionScope.SERVICE;
-						return base.BeginExecuteService(cb, reqState);
+						return BeginExecuteService(cb, reqState);
 					case "cdcmainsrusage1ui":
 						m_context.SetContextValue("SCT_LASTTASK_TYPE","UI");
 						if (bActEx == true)
@@ -143,7 +143,7 @@ namespace alnodex
 						}
 						reqState.ServiceName = "cdcautmasrusage1";
 						reqState.TransactionScope = TransactionScope.SERVICE;
-						return base.BeginExecuteService(cb, reqState); 
+						return BeginExecuteService(cb, reqState); 
 					case "cdcmainsraccounlk":
 						m_context.SetContextValue("SCT_LASTTASK_TYPE","LINK");
 						_ltransid = _dbroker.SubscribeLink("alnodex","velleno_u_cdcnaut","cdcnadddcn","cdcnaddaccinfomain","711");
@@ -223,7 +223,7 @@ namespace alnodex
 						// This is the only task that both calls a service and opens a screen. The
 						// service runs first so the linked screen can read the values it writes
 						// into the controls mapped below.
-						_bsucceeded = base.ExecuteService("cdcautmasrtaxcal");
+						_bsucceeded = ExecuteService("cdcautmasrtaxcal");
 						// The tax service runs synchronously here, before any link is subscribed.
 						// If it fails, the request ends with an async exception and the tax
 						// summary screen is never launched.
@@ -304,7 +304,7 @@ namespace alnodex
 						_strscr = _screenobjl.EndLaunchScreenObject(ar);
 						return true; 
 							case "cdcmainsraccoucui":
-						_bsucceeded = base.EndExecuteService(ar);
+						_bsucceeded = EndExecuteService(ar);
 						if (bActEx == true)
 						{
 							objActEx.EndPerformTask_After_ExecuteService(ar,ref htContextItems, ref m_context, ref _sessMgr, ref _msg, ref _screenobjl, ref _dbroker, ref _bsucceeded);
@@ -317,7 +317,7 @@ namespace alnodex
 						}
 						return true; 
 					case "cdcmainsraccoutui":
-						_bsucceeded = base.EndExecuteService(ar);
+						_bsucceeded = EndExecuteService(ar);
 						if (bActEx == true)
 						{
 							objActEx.EndPerformTask_After_ExecuteService(ar,ref htContextItems, ref m_context, ref _sessMgr, ref _msg, ref _screenobjl, ref _dbroker, ref _bsucceeded);
@@ -328,7 +328,7 @@ namespace alnodex
 						}
 						return true; 
 							case "cdcmainsrauthortr":
-						_bsucceeded = base.EndExecuteService(ar);
+						_bsucceeded = EndExecuteService(ar);
 						if (bActEx == true)
 						{
 							objActEx.EndPerformTask_After_ExecuteService(ar,ref htContextItems, ref m_context, ref _sessMgr, ref _msg, ref _screenobjl, ref _dbroker, ref _bsucceeded);
@@ -339,7 +339,7 @@ namespace alnodex
 						}
 						return true; 
 							case "cdcmainsrcomputtr":
-						_bsucceeded = base.EndExecuteService(ar);
+						_bsucceeded = EndExecuteService(ar);
 						if (bActEx == true)
 						{
 							objActEx.EndPerformTask_After_ExecuteService(ar,ref htContextItems, ref m_context, ref _sessMgr, ref _msg, ref _screenobjl, ref _dbroker, ref _bsucceeded);
@@ -350,7 +350,7 @@ namespace alnodex
 						}
 						return true; 
 							case "cdcmainsrcurrenui":
-						_bsucceeded = base.EndExecuteService(ar);
+						_bsucceeded = EndExecuteService(ar);
 						if (bActEx == true)
 						{
 							objActEx.EndPerformTask_After_ExecuteService(ar,ref htContextItems, ref m_context, ref _sessMgr, ref _msg, ref _screenobjl, ref _dbroker, ref _bsucceeded);
@@ -361,7 +361,7 @@ namespace alnodex
 						}
 						return true;
 					case "cdcmainsrusage1ui":
-						_bsucceeded = base.EndExecuteService(ar);
+						_bsucceeded = EndExecuteService(ar);
 						if (bActEx == true)
 						{
 							objActEx.EndPerformTask_After_ExecuteService(ar,ref htContextItems, ref m_context, ref _sessMgr, ref _msg, ref _screenobjl, ref _dbroker, ref _bsucceeded);

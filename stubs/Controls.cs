@@ -40,8 +40,8 @@ namespace Ramco.VW.RT.Web.Core
             instances[nInstance][sViewName] = sValue;
         }
 
-        /// <summary>The value a link hands on from this control's view.</summary>
-        public virtual string LinkValue(string sViewName) { return GetValue(sViewName, 0); }
+        /// <summary>The value of this control's view that links and single-line segments take.</summary>
+        public virtual string CurrentValue(string sViewName) { return GetValue(sViewName, 0); }
 
         public void RenderAsXML(RenderType eType, XmlElement nodeCi)
         {
@@ -161,7 +161,7 @@ namespace Ramco.VW.RT.Web.Controls
             SelectedRow = 0;
         }
 
-        public override string LinkValue(string sViewName) { return GetValue(sViewName, SelectedRow); }
+        public override string CurrentValue(string sViewName) { return GetValue(sViewName, SelectedRow); }
 
         protected override void RenderValues(XmlElement node)
         {

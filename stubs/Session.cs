@@ -134,7 +134,7 @@ namespace Ramco.VW.RT.Web.Core
                 Links.Remove(link);
                 foreach (LinkItem item in link.Items)
                 {
-                    string value = ((ControlBase)link.Source.GetControl(item.ControlID)).LinkValue(item.ViewName);
+                    string value = ((ControlBase)link.Source.GetControl(item.ControlID)).CurrentValue(item.ViewName);
                     session.Screen.SetDataItem(link.LinkID, item.DataItem, 1, value);
                 }
             }
@@ -197,8 +197,8 @@ namespace Ramco.VW.RT.Web.Core
 
         /// <summary>
         /// Reads every bound data item from the served screen into the request document (a grid
-        /// column in a multiline segment once per row), keeps it as the last output and answers
-        /// success. The next service starts afresh.
+        /// column in a multiline segment once per row, in another segment from the selected row),
+        /// keeps it as the last output and answers success. The next service starts afresh.
         /// </summary>
         public bool ExecuteService()
         {
@@ -215,7 +215,7 @@ namespace Ramco.VW.RT.Web.Core
                     Ramco.VW.RT.Web.Controls.Multiline grid = control as Ramco.VW.RT.Web.Controls.Multiline;
                     if (!segment.MultiLine || grid == null)
                     {
-                        AddItem(seg, item.DataItem, control.GetValue(item.ViewName, 0));
+                        AddItem(seg, item.DataItem, control.CurrentValue(item.ViewName));
                         continue;
                     }
                     foreach (long row in grid.Rows)

@@ -69,7 +69,7 @@ namespace Tests
             Link link = session.Manager.DataBroker.Links.Single();
             Assert.Equal("12429", link.LinkID);
             Assert.Equal(new[] { "reportid", "reportparamvalue", "reportpath" }, link.Items.Select(i => i.DataItem));
-            Assert.Equal("notereport", ((ControlBase)link.Source.GetControl(link.Items[0].ControlID)).LinkValue(link.Items[0].ViewName));
+            Assert.Equal("notereport", ((ControlBase)link.Source.GetControl(link.Items[0].ControlID)).CurrentValue(link.Items[0].ViewName));
         }
 
         [Theory]
