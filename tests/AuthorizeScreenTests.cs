@@ -1,8 +1,7 @@
-using System.IO;
 using System.Linq;
 using System.Xml;
 using Xunit;
-using static Tests.HelpScreenTests;
+using static Tests.Screens;
 
 namespace Tests
 {
@@ -21,9 +20,7 @@ namespace Tests
             session.Async = async;
             session.Open("velleno_u_cdcnsaut");
             session.Post("velleno_u_cdcnsaut", Post(SelectScreenTests.Grid, "hdnguid", "G-42"));
-            StringWriter output = new StringWriter();
-            session.Execute("task velleno_u_cdcnsaut cdcmainsenotenelk", output, "");
-            return output.ToString();
+            return LinkTask(session, "velleno_u_cdcnsaut", "cdcmainsenotenelk", "alnodex_velleno_u_cdcnaut.htm", "link 335059 to alnodex_velleno_u_cdcnaut:");
         }
 
         private void OpenAndPost(bool async)
@@ -94,24 +91,16 @@ namespace Tests
         public void LinkTasksSubscribeTheirDataAndTargetThePage(string task, string target, string link, bool async)
         {
             OpenAndPost(async);
-            StringWriter output = new StringWriter();
-            session.Execute("task " + Ilbo + " " + task + " btn notereport", output, "");
-            Assert.Contains("result: True, target: " + target + "\n", output.ToString());
-            Assert.Contains("\n" + link, output.ToString());
+            string output = LinkTask(session, Ilbo, task, target, link);
             // only the tax link runs a service, before its link is subscribed
-            Assert.Equal(task == "cdcmainsrtaxcallk", output.ToString().Contains("service: <service n=\"cdcautmasrtaxcal\""));
+            Assert.Equal(task == "cdcmainsrtaxcallk", output.Contains("service: <service n=\"cdcautmasrtaxcal\""));
         }
 
         [Fact]
         public void UnknownEventCompletesWithoutNavigationOrService()
         {
             OpenAndPost(false);
-            session.Manager.Executor.Ran.Clear();
-            string url, data;
-            Assert.True(session.Task(Ilbo, "nosuchevent", "", "", out url, out data));
-            Assert.Equal("", url);
-            Assert.Empty(session.Manager.Executor.Ran);
-            Assert.Empty(session.Manager.Messages.Messages);
+            UnknownEventIsHarmless(session, Ilbo);
         }
     }
 }

@@ -3,28 +3,13 @@ using System.Linq;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
+using static Tests.Screens;
 
 namespace Tests
 {
     public class HelpScreenTests
     {
         private readonly Example.Session session = new Example.Session();
-
-        internal static XmlDocument Xml(string text)
-        {
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml(text);
-            return doc;
-        }
-
-        /// <summary>Posted screen data: more controls, then control/value pairs for single values.</summary>
-        internal static XmlNode Post(string more, params string[] controlsAndValues)
-        {
-            string controls = more;
-            for (int i = 0; i < controlsAndValues.Length; i += 2)
-                controls += "<c n='" + controlsAndValues[i] + "'><v n='" + controlsAndValues[i] + "'>" + controlsAndValues[i + 1] + "</v></c>";
-            return Xml("<data fc='' ihsp='0' ivsp='0'><ci>" + controls + "</ci></data>").DocumentElement;
-        }
 
         [Fact]
         public void OpeningRunsTheFetchAndRendersTwentyControls()
@@ -63,13 +48,7 @@ namespace Tests
         {
             session.Async = async;
             session.Open("helpondrcrnote");
-            string url, data;
-            Assert.True(session.Task("helpondrcrnote", "tskstdezreport", "btnreport", "notereport", out url, out data));
-            Assert.Equal("ezreports_ezreports.htm", url);
-            Link link = session.Manager.DataBroker.Links.Single();
-            Assert.Equal("12429", link.LinkID);
-            Assert.Equal(new[] { "reportid", "reportparamvalue", "reportpath" }, link.Items.Select(i => i.DataItem));
-            Assert.Equal("notereport", ((ControlBase)link.Source.GetControl(link.Items[0].ControlID)).CurrentValue(link.Items[0].ViewName));
+            LinkTask(session, "helpondrcrnote", "tskstdezreport", "ezreports_ezreports.htm", "link 12429 to ezreports_ezreports: reportid=notereport reportparamvalue= reportpath=\n");
         }
 
         [Theory]

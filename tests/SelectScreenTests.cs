@@ -1,8 +1,7 @@
-using System.IO;
 using System.Linq;
 using System.Xml;
 using Xunit;
-using static Tests.HelpScreenTests;
+using static Tests.Screens;
 
 namespace Tests
 {
@@ -78,23 +77,16 @@ namespace Tests
         {
             OpenAndPost();
             session.Async = async;
-            StringWriter output = new StringWriter();
-            session.Execute("task " + Ilbo + " " + task + " btn notereport", output, "");
-            Assert.Contains("result: True, target: " + target + "\n", output.ToString());
-            Assert.Contains("\n" + link, output.ToString());
+            string output = LinkTask(session, Ilbo, task, target, link);
             if (target.StartsWith("alnodex_"))
-                Assert.Contains("page: " + target, output.ToString());
+                Assert.Contains("page: " + target, output);
         }
 
         [Fact]
         public void UnknownEventCompletesWithoutNavigationOrService()
         {
             OpenAndPost();
-            string url, data;
-            Assert.True(session.Task(Ilbo, "nosuchevent", "", "", out url, out data));
-            Assert.Equal("", url);
-            Assert.Empty(session.Manager.Executor.Ran);
-            Assert.Empty(session.Manager.Messages.Messages);
+            UnknownEventIsHarmless(session, Ilbo);
         }
     }
 }
