@@ -180,7 +180,7 @@ namespace Example
                 if (link.Id <= lastLinkShown) continue;
                 lastLinkShown = link.Id;
                 output.Write("link " + link.LinkID + " to " + link.TargetActivity + "_" + link.TargetILBO + ":");
-                foreach (LinkItem item in link.Items) output.Write(" " + item.DataItem + "=" + ((ControlBase)link.Source.GetControl(item.ControlID)).CurrentValue(item.ViewName));
+                foreach (LinkItem item in link.Items) output.Write(" " + item.DataItem + "=" + link.Value(item));
                 output.WriteLine();
             }
         }

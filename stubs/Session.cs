@@ -103,6 +103,9 @@ namespace Ramco.VW.RT.Web.Core
         public string Activity, ILBO, TargetActivity, TargetILBO, LinkID;
         public CILBO Source;
         public readonly List<LinkItem> Items = new List<LinkItem>();
+
+        /// <summary>The item's value as the source screen holds it now.</summary>
+        public string Value(LinkItem item) { return ((ControlBase)Source.GetControl(item.ControlID)).CurrentValue(item.ViewName); }
     }
 
     public class DataBroker : IDataBroker
@@ -134,8 +137,7 @@ namespace Ramco.VW.RT.Web.Core
                 Links.Remove(link);
                 foreach (LinkItem item in link.Items)
                 {
-                    string value = ((ControlBase)link.Source.GetControl(item.ControlID)).CurrentValue(item.ViewName);
-                    session.Screen.SetDataItem(link.LinkID, item.DataItem, 1, value);
+                    session.Screen.SetDataItem(link.LinkID, item.DataItem, 1, link.Value(item));
                 }
             }
         }
