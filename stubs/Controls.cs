@@ -34,7 +34,9 @@ namespace Ramco.VW.RT.Web.Core
             return instances.TryGetValue(nInstance, out cells) && cells.TryGetValue(sViewName, out value) ? value : string.Empty;
         }
 
-        protected void SetValue(string sViewName, string sValue, long nInstance)
+        public string GetControlValue(string sViewName) { return GetValue(sViewName, 0); }
+
+        public void SetControlValue(string sViewName, string sValue, long nInstance)
         {
             if (!instances.ContainsKey(nInstance)) instances[nInstance] = new Dictionary<string, string>();
             instances[nInstance][sViewName] = sValue;
@@ -67,41 +69,31 @@ namespace Ramco.VW.RT.Web.Core
         public virtual void UpdateControlData(XmlNode nodeControlData)
         {
             foreach (XmlNode cell in nodeControlData.SelectNodes("v"))
-                SetValue(cell.Attributes["n"].Value, cell.InnerText, 0);
+                SetControlValue(cell.Attributes["n"].Value, cell.InnerText, 0);
         }
     }
 
     public class TextBox : ControlBase
     {
-        public string GetControlValue(string sViewName) { return GetValue(sViewName, 0); }
-
-        public void SetControlValue(string sViewName, string sValue) { SetValue(sViewName, sValue, 0); }
+        public void SetControlValue(string sViewName, string sValue) { SetControlValue(sViewName, sValue, 0); }
     }
 }
 
 namespace Ramco.VW.RT.Web.Core.Html
 {
-    public class Select : ControlBase
-    {
-        public string GetControlValue(string sViewName) { return GetValue(sViewName, 0); }
-    }
+    public class Select : ControlBase { }
 }
 
 namespace Ramco.VW.RT.Web.Controls
 {
     using Ramco.VW.RT.Web.Core;
 
-    public class Edit : TextBox
-    {
-        public void SetControlValue(string sViewName, string sValue, long nInstance) { SetValue(sViewName, sValue, nInstance); }
-    }
+    public class Edit : TextBox { }
 
     public class Combo : Ramco.VW.RT.Web.Core.Html.Select
     {
         // list items per view, by their 1-based position
         private readonly List<string[]> items = new List<string[]>();
-
-        public void SetControlValue(string sViewName, string sValue, long nInstance) { SetValue(sViewName, sValue, nInstance); }
 
         public void AddListItem(string sViewName, int nIndex, string sText)
         {
@@ -151,9 +143,7 @@ namespace Ramco.VW.RT.Web.Controls
 
         public void SetColumnProperties(string sViewName, string sColumnType, string sEmpty) { }
 
-        public void SetControlValue(string sViewName, string sValue, long nInstance) { SetValue(sViewName, sValue, nInstance); }
-
-        public void SetPagedControlValue(string sViewName, string sValue, long nInstance) { SetValue(sViewName, sValue, nInstance); }
+        public void SetPagedControlValue(string sViewName, string sValue, long nInstance) { SetControlValue(sViewName, sValue, nInstance); }
 
         public override void Clear()
         {
@@ -184,7 +174,7 @@ namespace Ramco.VW.RT.Web.Controls
             {
                 long row = long.Parse(r.Attributes["i"].Value);
                 foreach (XmlNode cell in r.SelectNodes("v"))
-                    SetValue(cell.Attributes["n"].Value, cell.InnerText, row);
+                    SetControlValue(cell.Attributes["n"].Value, cell.InnerText, row);
             }
         }
     }
