@@ -889,6 +889,7 @@ namespace alnodex
 				{
 					case "tskstdezreport":
 						sTargetURL = oSOL.EndLaunchScreenObject(ar);
+						respState.TargetURL = sTargetURL;
 						bReturnValue = true;
 						break;
 
@@ -1347,7 +1348,7 @@ namespace alnodex
 					// The help task type is captured only once: when the last task was HELP, a
 					// parent ILBO exists and ICT_HELPTASK_TYPE is still unset. After that the
 					// stored value decides "ttype" on every later render.
-					if (((string)oView.GetContextValue("SCT_LASTTASK_TYPE") == "HELP") && (GetContextValue("ICT_PARENTILBO") != null) && (oView.GetContextValue("ICT_HELPTASK_TYPE") == null))
+					if (((string)oView.GetContextValue("SCT_LASTTASK_TYPE") == "HELP") && (GetContextValue("ICT_PARENTILBO") != null) && (GetContextValue("ICT_HELPTASK_TYPE") == null))
 					{
 						 SetContextValue("ICT_HELPTASK_TYPE",oView.GetContextValue("SCT_LASTTASK_TYPE"));
 					}

@@ -299,9 +299,8 @@ namespace alnodex
 				switch (reqState.TaskName)
 				{
 					case "tskstdezreport":
-						// The report launch is completed, but TargetURL is not set, unlike in the
-						// other link cases.
 						_strscr = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strscr;
 						return true; 
 							case "cdcmainsraccoucui":
 						_bsucceeded = EndExecuteService(ar);

@@ -43,7 +43,7 @@ namespace alnodex
                 {
                     ilboObjInfo.SetAttribute("at", (string)GetContextValue("ICT_ACTIVE_TAB"));
 
-                    if ((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && oContext.GetContextValue("ICT_HELPTASK_TYPE") == null)
+                    if ((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") == null)
                         SetContextValue("ICT_HELPTASK_TYPE", oContext.GetContextValue("SCT_LASTTASK_TYPE").ToString());
                     
                     if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")

@@ -225,6 +225,7 @@ namespace alnodex
 					case "tskstdezreport":
 						string  oScreenName;
 					        oScreenName=  iScreenLauncher.EndLaunchScreenObject(ar);
+					        oRspState.TargetURL=oScreenName;
 					
 					return true;
 					case "cdcmainseauthortr":
@@ -260,9 +261,7 @@ namespace alnodex
 					    else
 					        return true;
 					case "cdcmainseaccounlk":
-					       // The URL of the launched screen becomes the response target. The
-					       // report task discards its launch result, so no target URL is set for
-					       // it.
+					       // The URL of the launched screen becomes the response target.
 					       oRspState.TargetURL=  iScreenLauncher.EndLaunchScreenObject(ar);
 					return true;
 					case "cdcmainseathacclk":

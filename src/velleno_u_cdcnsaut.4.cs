@@ -92,9 +92,8 @@ namespace alnodex
                     if (((string)(object)objCon.GetContextValue("SCT_LASTTASK_TYPE")) == "HELP")
                     {
                         // A help task type is inherited from the session's last task only when
-                        // this screen has a parent ILBO and the session has no help task type of
-                        // its own yet.
-                        if (((object)GetContextValue("ICT_PARENTILBO") != null) && ((object)(objCon.GetContextValue("ICT_HELPTASK_TYPE")) == null))
+                        // this screen has a parent ILBO and has no help task type of its own yet.
+                        if (((object)GetContextValue("ICT_PARENTILBO") != null) && ((object)(GetContextValue("ICT_HELPTASK_TYPE")) == null))
                             SetContextValue("ICT_HELPTASK_TYPE", (object)objCon.GetContextValue("SCT_LASTTASK_TYPE"));
                     }
 

@@ -152,13 +152,17 @@ namespace Ramco.VW.RT.Web.Core
 
         public IAsyncResult BeginLaunchScreenObject(AsyncCallback cb, VWRequestState reqState)
         {
-            VWResponseState respState = new VWResponseState { TargetURL = LaunchScreenObject(reqState.TargetActivity, reqState.TargetILBO, null, null, null) };
-            IAsyncResult ar = new VWAsyncResult(reqState, respState) { Succeeded = true };
+            // The response's target is the screen's to set, from EndLaunchScreenObject.
+            IAsyncResult ar = new VWAsyncResult(reqState, new VWResponseState()) { Succeeded = true };
             if (cb != null) cb(ar);
             return ar;
         }
 
-        public string EndLaunchScreenObject(IAsyncResult ar) { return ((VWAsyncResult)ar).ResponseState.TargetURL; }
+        public string EndLaunchScreenObject(IAsyncResult ar)
+        {
+            VWRequestState reqState = (VWRequestState)ar.AsyncState;
+            return LaunchScreenObject(reqState.TargetActivity, reqState.TargetILBO, null, null, null);
+        }
     }
 
     public class ServiceExecutor : IServiceExecutor
