@@ -161,8 +161,8 @@ namespace alnodex
       {
          try
          {
-           Ramco.VW.RT.Web.Core.ISessionManager ra = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
-           Ramco.VW.RT.Web.Core.IMessage messageobj = ra.GetMessageObject();
+           Ramco.VW.RT.Web.Core.ISessionManager oSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
+           Ramco.VW.RT.Web.Core.IMessage messageobj = oSessionManager.GetMessageObject();
            // Any failure while recording is swallowed so that the caller's own exception is still
            // the one rethrown.
            messageobj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

@@ -295,12 +295,12 @@ namespace alnodex
 				IReportManager _reportMgr = (IReportManager)_sessMgr.GetContextObject();
 				IContext m_context = _sessMgr.GetContextObject();
 				VWResponseState _resState = vwar.ResponseState;
-				string _strscr;
+				string _strScreenURL;
 				switch (reqState.TaskName)
 				{
 					case "tskstdezreport":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsraccoucui":
 						_bsucceeded = EndExecuteService(ar);
@@ -371,30 +371,30 @@ namespace alnodex
 						}
 						return true;
 					case "cdcmainsraccounlk":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
 						// The URL returned by the launcher becomes the response target, which is
 						// how the browser is sent to the linked or help screen.
-						_resState.TargetURL = _strscr;
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsraccouthp":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsranalyshp":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsrcostcehp":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsrnote_slk":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsrrefdonhp":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsrtaxcallk":
 						if (bActEx == true)
@@ -405,12 +405,12 @@ namespace alnodex
 							// afterwards.
 							objActEx.EndPerformTask_After_ExecuteService(ar,ref htContextItems, ref m_context, ref _sessMgr, ref _msg, ref _screenobjl, ref _dbroker, ref _bsucceeded);
 						}
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "cdcmainsrusage1hp":
-						_strscr = _screenobjl.EndLaunchScreenObject(ar);
-						_resState.TargetURL = _strscr;
+						_strScreenURL = _screenobjl.EndLaunchScreenObject(ar);
+						_resState.TargetURL = _strScreenURL;
 						return true; 
 							case "tskstdclink":
 						string _strReturnUrl2 = string.Empty;

@@ -40,8 +40,8 @@ namespace alnodex
 			{
 				// The service executor comes from the session manager kept in the current HTTP
 				// session, so this must run with a live HttpContext and session.
-				ISessionManager velleno = (ISessionManager)System.Web.HttpContext.Current.Session[ "SessionManager" ];
-				IServiceExecutor serv= velleno.GetServiceExecutor( );
+				ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session[ "SessionManager" ];
+				IServiceExecutor serv= oSessionManager.GetServiceExecutor( );
 				if( vwreqState.ServiceName == "cdcautmasraccouc" )
 				{ 
 					if( returnValue == true )
@@ -248,8 +248,8 @@ namespace alnodex
                 {
                        objActEx.FillMessageObject(sMethod, sErrNumber, sErrMessage);
                 }				
-				ISessionManager velleno = (ISessionManager)System.Web.HttpContext.Current.Session[ "SessionManager" ];
-                IMessage message = velleno.GetMessageObject();
+				ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session[ "SessionManager" ];
+                IMessage message = oSessionManager.GetMessageObject();
 				// The last argument "5" is passed as given; its meaning lies with IMessage.
 				message.AddMessage( sErrNumber ,sErrMessage ,sMethod,  string.Empty,@"5");									
 			}

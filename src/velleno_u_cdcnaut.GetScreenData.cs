@@ -190,16 +190,16 @@ namespace alnodex
                               nodeScreenInfo.AppendChild(oXmlElement);
                           }
 
-                          string MLConten = "";
+                          string MLContent = "";
                           MLLaunchState oMLLaunch=new MLLaunchState();
-                          MLConten = oMLLaunch.GetLaunchContent("NCDCN", "alnodex","velleno_u_cdcnaut",sTabName,null);
+                          MLContent = oMLLaunch.GetLaunchContent("NCDCN", "alnodex","velleno_u_cdcnaut",sTabName,null);
                           oMLLaunch.Clear();                         
-                          if (String.IsNullOrEmpty(MLConten)){
-                              MLConten = "<mlmlsearchresults><views><vw n='15' visible='n'/><vw n='16' visible='n'/><vw n='17' visible='n'/><vw n='18' visible='n'/><vw n='19' visible='n'/><vw n='20' visible='n'/></views></mlmlsearchresults>";
+                          if (String.IsNullOrEmpty(MLContent)){
+                              MLContent = "<mlmlsearchresults><views><vw n='15' visible='n'/><vw n='16' visible='n'/><vw n='17' visible='n'/><vw n='18' visible='n'/><vw n='19' visible='n'/><vw n='20' visible='n'/></views></mlmlsearchresults>";
                           }
                           
                           XmlElement mlcoXML=nodeScreenInfo.OwnerDocument.CreateElement("st");
-                          mlcoXML.InnerXml = MLConten;
+                          mlcoXML.InnerXml = MLContent;
                           nodeScreenInfo.AppendChild(mlcoXML);
 
                           string GlossaryContent = "";
@@ -230,13 +230,13 @@ namespace alnodex
                           nodeScreenInfo.AppendChild(ddtdetailXML);
                           } 
                 
-                          string EvetContent = "";
+                          string EventContent = "";
                           DynamicClientEvent oDCE=new DynamicClientEvent();
-                          EvetContent = oDCE.GetEventDetails("NCDCN","alnodex","velleno_u_cdcnaut");  
+                          EventContent = oDCE.GetEventDetails("NCDCN","alnodex","velleno_u_cdcnaut");  
                           oDCE.Clear();                         
-                          if(!String.IsNullOrEmpty(EvetContent)){
+                          if(!String.IsNullOrEmpty(EventContent)){
                           XmlElement evdetailXML=nodeScreenInfo.OwnerDocument.CreateElement("dce");  
-                          evdetailXML.InnerXml = EvetContent;
+                          evdetailXML.InnerXml = EventContent;
                           nodeScreenInfo.AppendChild(evdetailXML);
                           } 
                       }

@@ -401,7 +401,7 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
         // catch block, so it is cleared first.
         sTargetURL = "";
         string sOUInstID=string.Empty; string sEZReportParameter = string.Empty; string sLocalization = string.Empty;
-        long lDLo = 0;
+        long lSubscriptionID = 0;
         bool bRetValue=false;
         IDataBroker oIDB;
         IScreenObjectLauncher oISOL;
@@ -431,7 +431,7 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                 this.SetContextValue("ICT_DYNAMIC_EVENTNAME", "");
             }
             
-            lDLo=0;
+            lSubscriptionID=0;
             bRetValue=false;
 
             // The session must hold an object under "SessionManager". If it does not, the cast
@@ -464,7 +464,7 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                 
                     //-------------------Begin: Put local customization code here.----------------------------------
                     
-                    lDLo = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "ezreports", "ezreports", "12429");
+                    lSubscriptionID = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "ezreports", "ezreports", "12429");
                     
                     // The report parameters are filled by ref and written into the three report
                     // controls before they are subscribed, so the launched report screen reads the
@@ -477,9 +477,9 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                     
                     // Each SubscribeData call maps a data item on the link to a control on this
                     // screen. For single controls, the last argument repeats the control name.
-                    oIDB.SubscribeData(lDLo, "reportid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "txtreportid", "txtreportid");
-                    oIDB.SubscribeData(lDLo, "reportparamvalue", FlowAttribute.Key ,false, "velleno_u_cdcnsaut", "txtreportparamvalue", "txtreportparamvalue");
-                    oIDB.SubscribeData(lDLo, "reportpath", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "txtreportpath", "txtreportpath");
+                    oIDB.SubscribeData(lSubscriptionID, "reportid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "txtreportid", "txtreportid");
+                    oIDB.SubscribeData(lSubscriptionID, "reportparamvalue", FlowAttribute.Key ,false, "velleno_u_cdcnsaut", "txtreportparamvalue", "txtreportparamvalue");
+                    oIDB.SubscribeData(lSubscriptionID, "reportpath", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "txtreportpath", "txtreportpath");
                     
                     sTargetURL = oISOL.LaunchScreenObject("ezreports","ezreports", "alnodex", "velleno_u_cdcnsaut", sControlID);
                     
@@ -603,14 +603,14 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                     	oICtxt.SetContextValue("SCT_LASTTASK_TYPE","LINK");
                     
                     
-                    lDLo = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "cdcnadddcn", "cdcnaddaccinfomain", "711");
+                    lSubscriptionID = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "cdcnadddcn", "cdcnaddaccinfomain", "711");
                     
-                    oIDB.SubscribeData(lDLo, "guid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnguid", "hdnguid");
+                    oIDB.SubscribeData(lSubscriptionID, "guid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnguid", "hdnguid");
                     // For the grid, the last argument is a column number rather than a control
                     // name. Here column 3 supplies the note number and column 1 the note type of
                     // the selected row.
-                    oIDB.SubscribeData(lDLo, "hdnnotenumber", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "3");
-                    oIDB.SubscribeData(lDLo, "hdnnotetype", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "1");
+                    oIDB.SubscribeData(lSubscriptionID, "hdnnotenumber", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "3");
+                    oIDB.SubscribeData(lSubscriptionID, "hdnnotetype", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "1");
                     
                     sTargetURL = oISOL.LaunchScreenObject("cdcnadddcn","cdcnaddaccinfomain", "alnodex", "velleno_u_cdcnsaut", sControlID);
                     
@@ -630,19 +630,19 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                     //-------------------Begin: Put local customization code here.----------------------------------
 
 
-                    lDLo = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "alnodex", "velleno_u_cdcnaut", "335059");
+                    lSubscriptionID = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "alnodex", "velleno_u_cdcnaut", "335059");
                     
-                    oIDB.SubscribeData(lDLo, "doctype", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "cmbnotetypeenn", "cmbnotetypeenn");
-                    oIDB.SubscribeData(lDLo, "documentno", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "txtnotenumber", "txtnotenumber");
+                    oIDB.SubscribeData(lSubscriptionID, "doctype", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "cmbnotetypeenn", "cmbnotetypeenn");
+                    oIDB.SubscribeData(lSubscriptionID, "documentno", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "txtnotenumber", "txtnotenumber");
                     // The values come from the header controls and the hidden fields, not from the
                     // grid, so they reflect what those controls hold when the link is raised.
-                    oIDB.SubscribeData(lDLo, "financebook", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden3", "hdnhidden3");
-                    oIDB.SubscribeData(lDLo, "guid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnguid", "hdnguid");
-                    oIDB.SubscribeData(lDLo, "hidden_control1", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control1", "hdnhidden_control1");
-                    oIDB.SubscribeData(lDLo, "hidden_control2", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control2", "hdnhidden_control2");
-                    oIDB.SubscribeData(lDLo, "purpose", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden4", "hdnhidden4");
-                    oIDB.SubscribeData(lDLo, "schemecode", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden5", "hdnhidden5");
-                    oIDB.SubscribeData(lDLo, "timestamp", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdntimestamp", "hdntimestamp");
+                    oIDB.SubscribeData(lSubscriptionID, "financebook", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden3", "hdnhidden3");
+                    oIDB.SubscribeData(lSubscriptionID, "guid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnguid", "hdnguid");
+                    oIDB.SubscribeData(lSubscriptionID, "hidden_control1", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control1", "hdnhidden_control1");
+                    oIDB.SubscribeData(lSubscriptionID, "hidden_control2", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control2", "hdnhidden_control2");
+                    oIDB.SubscribeData(lSubscriptionID, "purpose", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden4", "hdnhidden4");
+                    oIDB.SubscribeData(lSubscriptionID, "schemecode", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden5", "hdnhidden5");
+                    oIDB.SubscribeData(lSubscriptionID, "timestamp", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdntimestamp", "hdntimestamp");
 
 
                     sTargetURL = oISOL.LaunchScreenObject("alnodex", "velleno_u_cdcnaut", "alnodex", "velleno_u_cdcnsaut", sControlID);
@@ -662,21 +662,21 @@ internal sealed partial class velleno_u_cdcnsaut : CILBO
                     //-------------------Begin: Put local customization code here.----------------------------------
                     
                     
-                    lDLo = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "alnodex", "velleno_u_cdcnaut", "335059");
+                    lSubscriptionID = oIDB.SubscribeLink("alnodex", "velleno_u_cdcnsaut", "alnodex", "velleno_u_cdcnaut", "335059");
                     
                     // This link carries the same target and link ID as the account link above, but
                     // reads type, date, number and book from grid columns 1, 4, 3 and 8. It also
                     // binds purpose and scheme code to different hidden controls.
-                    oIDB.SubscribeData(lDLo, "doctype", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "1");
-                    oIDB.SubscribeData(lDLo, "documentdate", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "4");
-                    oIDB.SubscribeData(lDLo, "documentno", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "3");
-                    oIDB.SubscribeData(lDLo, "financebook", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "8");
-                    oIDB.SubscribeData(lDLo, "guid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnguid", "hdnguid");
-                    oIDB.SubscribeData(lDLo, "hidden_control1", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control1", "hdnhidden_control1");
-                    oIDB.SubscribeData(lDLo, "hidden_control2", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control2", "hdnhidden_control2");
-                    oIDB.SubscribeData(lDLo, "purpose", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden3", "hdnhidden3");
-                    oIDB.SubscribeData(lDLo, "schemecode", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden4", "hdnhidden4");
-                    oIDB.SubscribeData(lDLo, "timestamp", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdntimestamp", "hdntimestamp");
+                    oIDB.SubscribeData(lSubscriptionID, "doctype", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "1");
+                    oIDB.SubscribeData(lSubscriptionID, "documentdate", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "4");
+                    oIDB.SubscribeData(lSubscriptionID, "documentno", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "3");
+                    oIDB.SubscribeData(lSubscriptionID, "financebook", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "mlmlsearchresults", "8");
+                    oIDB.SubscribeData(lSubscriptionID, "guid", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnguid", "hdnguid");
+                    oIDB.SubscribeData(lSubscriptionID, "hidden_control1", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control1", "hdnhidden_control1");
+                    oIDB.SubscribeData(lSubscriptionID, "hidden_control2", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden_control2", "hdnhidden_control2");
+                    oIDB.SubscribeData(lSubscriptionID, "purpose", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden3", "hdnhidden3");
+                    oIDB.SubscribeData(lSubscriptionID, "schemecode", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdnhidden4", "hdnhidden4");
+                    oIDB.SubscribeData(lSubscriptionID, "timestamp", FlowAttribute.Key, false, "velleno_u_cdcnsaut", "hdntimestamp", "hdntimestamp");
                     sTargetURL = oISOL.LaunchScreenObject("alnodex","velleno_u_cdcnaut", "alnodex", "velleno_u_cdcnsaut", sControlID);
                     
                     

@@ -20,16 +20,16 @@ namespace alnodex
 			/// </summary>
 			protected override bool ExecuteService(String sServiceName)
 			{
-				String l__outMTD=null ;
+				String outMTD=null ;
 				// Starts true and nothing sets it to false before the execute step. So when
 				// iEDKEIExists is false, the else-if branch in each block always runs the executor
 				// directly. After that the value only reflects the execution result.
-				bool l__bReturn = true;
+				bool bReturn = true;
 
 				// Only the authorize, note-authorize and delete branches pass this value to
 				// ProcessState. The fetch and init branches assign it but pass the literal
 				// "tskstdscreeninit" instead, so changing their assignment has no effect.
-				string l__orgtopstate= null;
+				string orgtopstate= null;
 				try
 				{
 					if (bActEx)
@@ -43,127 +43,127 @@ namespace alnodex
             // The executor comes from the SessionManager object kept in the ASP.NET session. If
             // that entry is missing, the cast yields null and the next line throws a
             // NullReferenceException. The catch then reports it like any other service failure.
-            ISessionManager l__objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-            IServiceExecutor l__objExecutor = l__objSessionMgr.GetServiceExecutor();
+            ISessionManager objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+            IServiceExecutor objExecutor = objSessionMgr.GetServiceExecutor();
 
 				// The incoming name is lowercased before comparing, so matching ignores case. The
 				// literals compared against must stay lowercase or the branch can never match.
 				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrauthor" )) 
 				{ 
 					// Passed to ProcessState for this branch after a successful run.
-					l__orgtopstate= "cdcmainseauthortr";
-					l__objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrauthor","alnodex","velleno_u_cdcnsaut");
+					orgtopstate= "cdcmainseauthortr";
+					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrauthor","alnodex","velleno_u_cdcnsaut");
 				 			// The data sources that follow, up to the next SetSegmentContext,
 				 			// belong to this header segment and are read from the previous
 				 			// instance.
-				 			l__objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("authorizeaccountbasednote",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnauthorizeaccountbasednote","hdnauthorizeaccountbasednote",string.Empty);
-			l__objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
+				 			objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("authorizeaccountbasednote",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnauthorizeaccountbasednote","hdnauthorizeaccountbasednote",string.Empty);
+			objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
 			// Amount fields here and in the grid pass "PAMT" as the last argument, and extension
 			// numerics pass their own ITKPR name. All other fields pass an empty string. Keep that
 			// argument when copying a line for a new field.
-			l__objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
-			l__objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
-			l__objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
-			l__objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
-			l__objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
-			l__objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
-			l__objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
-			l__objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
-			l__objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
-			l__objExecutor.SetServiceDataSource("useridentity",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
-			l__objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
-			l__objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
+			objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
+			objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
+			objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
+			objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
+			objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
+			objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
+			objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
+			objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
+			objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
+			objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
+			objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
+			objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
+			objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
+			objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
+			objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
+			objExecutor.SetServiceDataSource("useridentity",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
+			objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
+			objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
 				 			// Extension fields are bound under the same name on both sides, so a
 				 			// renamed control must be renamed in every branch that lists it.
-				 			l__objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
-			l__objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
-			l__objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
-			l__objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
-			l__objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
+				 			objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
+			objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
+			objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
+			objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
+			objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
 				 			// This segment reads the current rows of mlmlsearchresults by column
 				 			// index, not by name. The indices sent are 1, 3, 4, 5, 6 and 8 through
 				 			// 15, so columns 2 and 7 are not sent. Inserting or moving a grid
 				 			// column shifts these numbers and binds the wrong data without any
 				 			// error. modeflag is the only column bound by name.
-				 			l__objExecutor.SetSegmentContext("mlsearml","2",true,FlowAttribute.CURRENTINSTANCE  ,false);
-			l__objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
-			l__objExecutor.SetServiceDataSource("fbml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
-			l__objExecutor.SetServiceDataSource("generationtype",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
-			l__objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
-			l__objExecutor.SetServiceDataSource("modeflag",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","modeflag",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamount",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
-			l__objExecutor.SetServiceDataSource("notedate",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
+				 			objExecutor.SetSegmentContext("mlsearml","2",true,FlowAttribute.CURRENTINSTANCE  ,false);
+			objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
+			objExecutor.SetServiceDataSource("fbml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
+			objExecutor.SetServiceDataSource("generationtype",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
+			objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
+			objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
+			objExecutor.SetServiceDataSource("modeflag",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","modeflag",string.Empty);
+			objExecutor.SetServiceDataSource("noteamount",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
+			objExecutor.SetServiceDataSource("notedate",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
 				 			// Output rows are written back into the same grid using the same
 				 			// column indices as the input segment above, so both lists must change
 				 			// together. modeflag is read from the grid but not written back.
-				 			l__objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
-			l__objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
-			l__objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
-			l__objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
-			l__objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
+				 			objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
+			objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
+			objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
+			objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
+			objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
+			objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
+			objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
+			objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
 				 			// The state control is sent to the service here and read again after
 				 			// execution for ProcessState. Both places must refer to
 				 			// hdnhdnrt_stcontrol.
-				 			l__objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+				 			objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
 			// execute service
 				if(iEDKEIExists)
 				{
 					// With iEDKEIExists, the base class runs the executor prepared above instead
 					// of this method calling it directly.
-					l__bReturn = base.ExecuteService(l__objExecutor, sServiceName);
+					bReturn = base.ExecuteService(objExecutor, sServiceName);
 				}
-				else if(l__bReturn)
+				else if(bReturn)
 				{
-					l__bReturn = l__objExecutor.ExecuteService();
+					bReturn = objExecutor.ExecuteService();
 				}
 
 					// Read even when execution failed, but ProcessState uses it only on success.
-					l__outMTD= l__objExecutor.GetLastOutMTD();  
+					outMTD= objExecutor.GetLastOutMTD();  
 					// Control state is updated only after a successful run. On a false result the
 					// screen state is left unchanged and false is returned without an exception.
-					if (l__bReturn==true)
+					if (bReturn==true)
 					{	 
 						//logic to update ControlState
-						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", l__outMTD, sServiceName, l__orgtopstate, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", outMTD, sServiceName, orgtopstate, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					// The end hook runs only on the normal path, after ProcessState. If anything
 					// above throws, ExecuteService_ErrHdlr in the catch runs instead and this hook
@@ -174,357 +174,357 @@ namespace alnodex
 					}
 				// Each branch returns here, so a later branch is never evaluated once a name has
 				// matched.
-				return l__bReturn;
+				return bReturn;
 		  }
 				// Note authorization binds exactly the same fields and grid columns as the
 				// authorize branch. Only the service name and the state name passed to
 				// ProcessState differ.
 				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrcdcnau" )) 
 				{ 
-					l__orgtopstate= "cdcmainsecdcnautr";
-					l__objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrcdcnau","alnodex","velleno_u_cdcnsaut");
-				 			l__objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("authorizeaccountbasednote",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnauthorizeaccountbasednote","hdnauthorizeaccountbasednote",string.Empty);
-			l__objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
-			l__objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
-			l__objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
-			l__objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
-			l__objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
-			l__objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
-			l__objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
-			l__objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
-			l__objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
-			l__objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
-			l__objExecutor.SetServiceDataSource("useridentity",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
-			l__objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
-			l__objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
-				 			l__objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
-			l__objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
-			l__objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
-			l__objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
-			l__objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
-				 			l__objExecutor.SetSegmentContext("mlsearml","2",true,FlowAttribute.CURRENTINSTANCE  ,false);
-			l__objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
-			l__objExecutor.SetServiceDataSource("fbml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
-			l__objExecutor.SetServiceDataSource("generationtype",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
-			l__objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
-			l__objExecutor.SetServiceDataSource("modeflag",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","modeflag",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamount",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
-			l__objExecutor.SetServiceDataSource("notedate",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
-				 			l__objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
-			l__objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
-			l__objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
-			l__objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
-			l__objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
-				 			l__objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+					orgtopstate= "cdcmainsecdcnautr";
+					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrcdcnau","alnodex","velleno_u_cdcnsaut");
+				 			objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("authorizeaccountbasednote",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnauthorizeaccountbasednote","hdnauthorizeaccountbasednote",string.Empty);
+			objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
+			objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
+			objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
+			objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
+			objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
+			objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
+			objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
+			objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
+			objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
+			objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
+			objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
+			objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
+			objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
+			objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
+			objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
+			objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
+			objExecutor.SetServiceDataSource("useridentity",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
+			objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
+			objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
+				 			objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
+			objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
+			objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
+			objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
+			objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
+				 			objExecutor.SetSegmentContext("mlsearml","2",true,FlowAttribute.CURRENTINSTANCE  ,false);
+			objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
+			objExecutor.SetServiceDataSource("fbml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
+			objExecutor.SetServiceDataSource("generationtype",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
+			objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
+			objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
+			objExecutor.SetServiceDataSource("modeflag",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","modeflag",string.Empty);
+			objExecutor.SetServiceDataSource("noteamount",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
+			objExecutor.SetServiceDataSource("notedate",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
+				 			objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
+			objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
+			objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
+			objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
+			objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
+			objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
+			objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
+			objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
+				 			objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
 			// execute service
 				if(iEDKEIExists)
 				{
-					l__bReturn = base.ExecuteService(l__objExecutor, sServiceName);
+					bReturn = base.ExecuteService(objExecutor, sServiceName);
 				}
-				else if(l__bReturn)
+				else if(bReturn)
 				{
-					l__bReturn = l__objExecutor.ExecuteService();
+					bReturn = objExecutor.ExecuteService();
 				}
 
-					l__outMTD= l__objExecutor.GetLastOutMTD();  
-					if (l__bReturn==true)
+					outMTD= objExecutor.GetLastOutMTD();  
+					if (bReturn==true)
 					{	 
 						//logic to update ControlState
-						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", l__outMTD, sServiceName, l__orgtopstate, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", outMTD, sServiceName, orgtopstate, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					if (bActEx)
 					{
 						objActEx.ExecuteService_End(ref sServiceName);
 					}
-				return l__bReturn;
+				return bReturn;
 		  }
 				// Delete binds the same fields as authorize except authorizeaccountbasednote,
 				// which is not sent from the header.
 				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrdelete" )) 
 				{ 
-					l__orgtopstate= "cdcmainsedeletetr";
-					l__objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrdelete","alnodex","velleno_u_cdcnsaut");
-				 			l__objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
-			l__objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
-			l__objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
-			l__objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
-			l__objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
-			l__objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
-			l__objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
-			l__objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
-			l__objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
-			l__objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
-			l__objExecutor.SetServiceDataSource("useridentity",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
-			l__objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
-			l__objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
-				 			l__objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
-			l__objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
-			l__objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
-			l__objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
-			l__objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
-				 			l__objExecutor.SetSegmentContext("mlsearml","2",true,FlowAttribute.CURRENTINSTANCE  ,false);
-			l__objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
-			l__objExecutor.SetServiceDataSource("fbml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
-			l__objExecutor.SetServiceDataSource("generationtype",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
-			l__objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
-			l__objExecutor.SetServiceDataSource("modeflag",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","modeflag",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamount",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
-			l__objExecutor.SetServiceDataSource("notedate",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
-				 			l__objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
-			l__objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
-			l__objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
-			l__objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
-			l__objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
-				 			l__objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+					orgtopstate= "cdcmainsedeletetr";
+					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrdelete","alnodex","velleno_u_cdcnsaut");
+				 			objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
+			objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
+			objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
+			objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
+			objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
+			objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
+			objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
+			objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
+			objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
+			objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
+			objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
+			objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
+			objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
+			objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
+			objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
+			objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
+			objExecutor.SetServiceDataSource("useridentity",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
+			objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
+			objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
+				 			objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
+			objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
+			objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
+			objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
+			objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
+				 			objExecutor.SetSegmentContext("mlsearml","2",true,FlowAttribute.CURRENTINSTANCE  ,false);
+			objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
+			objExecutor.SetServiceDataSource("fbml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
+			objExecutor.SetServiceDataSource("generationtype",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
+			objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
+			objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
+			objExecutor.SetServiceDataSource("modeflag",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","modeflag",string.Empty);
+			objExecutor.SetServiceDataSource("noteamount",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
+			objExecutor.SetServiceDataSource("notedate",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.CURRENTINSTANCE  ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
+				 			objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
+			objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
+			objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
+			objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
+			objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
+			objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
+			objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
+			objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
+				 			objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
 			// execute service
 				if(iEDKEIExists)
 				{
-					l__bReturn = base.ExecuteService(l__objExecutor, sServiceName);
+					bReturn = base.ExecuteService(objExecutor, sServiceName);
 				}
-				else if(l__bReturn)
+				else if(bReturn)
 				{
-					l__bReturn = l__objExecutor.ExecuteService();
+					bReturn = objExecutor.ExecuteService();
 				}
 
-					l__outMTD= l__objExecutor.GetLastOutMTD();  
-					if (l__bReturn==true)
+					outMTD= objExecutor.GetLastOutMTD();  
+					if (bReturn==true)
 					{	 
 						//logic to update ControlState
-						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", l__outMTD, sServiceName, l__orgtopstate, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", outMTD, sServiceName, orgtopstate, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					if (bActEx)
 					{
 						objActEx.ExecuteService_End(ref sServiceName);
 					}
-				return l__bReturn;
+				return bReturn;
 		  }
 				// Fetch sends the header and extension fields but no current grid rows, so the
 				// grid is only filled from the output. It binds txtuseridentity under the data
 				// item "useridout", where the other branches use "useridentity".
 				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrfet" )) 
 				{ 
-					l__orgtopstate= "cdcmainsefth";
-					l__objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrfet","alnodex","velleno_u_cdcnsaut");
-				 			l__objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("authorizeaccountbasednote",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnauthorizeaccountbasednote","hdnauthorizeaccountbasednote",string.Empty);
-			l__objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
-			l__objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
-			l__objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
-			l__objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
-			l__objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
-			l__objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
-			l__objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
-			l__objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
-			l__objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
-			l__objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
-			l__objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
-			l__objExecutor.SetServiceDataSource("useridout",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
-			l__objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
-			l__objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
-				 			l__objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
-			l__objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
-			l__objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
-			l__objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
-			l__objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
+					orgtopstate= "cdcmainsefth";
+					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrfet","alnodex","velleno_u_cdcnsaut");
+				 			objExecutor.SetSegmentContext("_hseg","2",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("authorizeaccountbasednote",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnauthorizeaccountbasednote","hdnauthorizeaccountbasednote",string.Empty);
+			objExecutor.SetServiceDataSource("currency",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
+			objExecutor.SetServiceDataSource("documentamountto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtdocumentamountto","txtdocumentamountto","PAMT");
+			objExecutor.SetServiceDataSource("documenttype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdndocumenttype","hdndocumenttype",string.Empty);
+			objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
+			objExecutor.SetServiceDataSource("fb",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
+			objExecutor.SetServiceDataSource("gentype",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
+			objExecutor.SetServiceDataSource("guid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnguid","hdnguid",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control1",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control1","hdnhidden_control1",string.Empty);
+			objExecutor.SetServiceDataSource("hidden_control2",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden_control2","hdnhidden_control2",string.Empty);
+			objExecutor.SetServiceDataSource("hidden3",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden3","hdnhidden3",string.Empty);
+			objExecutor.SetServiceDataSource("hidden4",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden4","hdnhidden4",string.Empty);
+			objExecutor.SetServiceDataSource("hidden5",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhidden5","hdnhidden5",string.Empty);
+			objExecutor.SetServiceDataSource("noteamountfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnoteamountfrom","txtnoteamountfrom","PAMT");
+			objExecutor.SetServiceDataSource("notedatefrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedatefrom","txtnotedatefrom",string.Empty);
+			objExecutor.SetServiceDataSource("notedateto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotedateto","txtnotedateto",string.Empty);
+			objExecutor.SetServiceDataSource("notenumber",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumber","txtnotenumber",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberfrom",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberfrom","txtnotenumberfrom",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberto",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtnotenumberto","txtnotenumberto",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
+			objExecutor.SetServiceDataSource("ouinstid",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnouinstid","hdnouinstid",string.Empty);
+			objExecutor.SetServiceDataSource("timestamp",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdntimestamp","hdntimestamp",string.Empty);
+			objExecutor.SetServiceDataSource("useridout",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","txtuseridentity","txtuseridentity",string.Empty);
+			objExecutor.SetServiceDataSource("wfdockey",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwfdockey","hdnwfdockey",string.Empty);
+			objExecutor.SetServiceDataSource("wforgunit",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnwforgunit","hdnwforgunit",string.Empty);
+				 			objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
+			objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
+			objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
+			objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
+			objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
 				 			// This branch has no CURRENTINSTANCE grid segment, so existing grid
 				 			// rows are not sent. The output segment uses the same column indices
 				 			// as the other branches.
-				 			l__objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
-			l__objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
-			l__objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
-			l__objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
-			l__objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
-			l__objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
-			l__objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
-			l__objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
-			l__objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
-				 			l__objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+				 			objExecutor.SetSegmentContext("mlsearmlout","2",true,FlowAttribute.POSTINSTANCE ,false);
+			objExecutor.SetServiceDataSource("currencycodeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","6",string.Empty);
+			objExecutor.SetServiceDataSource("fbml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","8",string.Empty);
+			objExecutor.SetServiceDataSource("generationtype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","9",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_date_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","13",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_numeric_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","14","ITKPR_G1");
+			objExecutor.SetServiceDataSource("itk_grid_numeric_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","15","ITKPR_G2");
+			objExecutor.SetServiceDataSource("itk_grid_text_01",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","10",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_02",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","11",string.Empty);
+			objExecutor.SetServiceDataSource("itk_grid_text_03",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","12",string.Empty);
+			objExecutor.SetServiceDataSource("noteamount",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","5","PAMT");
+			objExecutor.SetServiceDataSource("notedate",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","4",string.Empty);
+			objExecutor.SetServiceDataSource("notenumberml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","3",string.Empty);
+			objExecutor.SetServiceDataSource("notetypeml",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","mlmlsearchresults","1",string.Empty);
+				 			objExecutor.SetSegmentContext("plf_state_segment","1",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
 			// execute service
 				if(iEDKEIExists)
 				{
-					l__bReturn = base.ExecuteService(l__objExecutor, sServiceName);
+					bReturn = base.ExecuteService(objExecutor, sServiceName);
 				}
-				else if(l__bReturn)
+				else if(bReturn)
 				{
-					l__bReturn = l__objExecutor.ExecuteService();
+					bReturn = objExecutor.ExecuteService();
 				}
 
-					l__outMTD= l__objExecutor.GetLastOutMTD();  
+					outMTD= objExecutor.GetLastOutMTD();  
 					// Fetch passes "tskstdscreeninit" rather than the value it assigned to
-					// l__orgtopstate.
-					if (l__bReturn==true)
+					// orgtopstate.
+					if (bReturn==true)
 					{	 
 						//logic to update ControlState
-						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", l__outMTD, sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", outMTD, sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					if (bActEx)
 					{
 						objActEx.ExecuteService_End(ref sServiceName);
 					}
-				return l__bReturn;
+				return bReturn;
 		  }
 				// Init fills the five combo boxes from the service output, each through its own
 				// one-field POSTINSTANCE segment. It sends only the extension fields in
 				// le__hdrseg. No header, grid or state segment is bound in this branch.
 				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrinit" )) 
 				{ 
-					l__orgtopstate= "cdcmainseinit";
-					l__objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrinit","alnodex","velleno_u_cdcnsaut");
-				 			l__objExecutor.SetSegmentContext("currencbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
-			l__objExecutor.SetServiceDataSource("currency",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
-				 			l__objExecutor.SetSegmentContext("drcrnocbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
-			l__objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
-				 			l__objExecutor.SetSegmentContext("fb1cbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
-			l__objExecutor.SetServiceDataSource("fb",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
-				 			l__objExecutor.SetSegmentContext("gentypcbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
-			l__objExecutor.SetServiceDataSource("gentype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
+					orgtopstate= "cdcmainseinit";
+					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrinit","alnodex","velleno_u_cdcnsaut");
+				 			objExecutor.SetSegmentContext("currencbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
+			objExecutor.SetServiceDataSource("currency",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbcurrency","cmbcurrency",string.Empty);
+				 			objExecutor.SetSegmentContext("drcrnocbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
+			objExecutor.SetServiceDataSource("drcrnotetype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbdrcrnotetype","cmbdrcrnotetype",string.Empty);
+				 			objExecutor.SetSegmentContext("fb1cbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
+			objExecutor.SetServiceDataSource("fb",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbfb","cmbfb",string.Empty);
+				 			objExecutor.SetSegmentContext("gentypcbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
+			objExecutor.SetServiceDataSource("gentype",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbgentype","cmbgentype",string.Empty);
 				 			// The extension fields are sent from the previous instance even during
 				 			// init, so whatever they hold on the screen reaches the init service.
-				 			l__objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
-			l__objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
-			l__objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
-			l__objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
-			l__objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
-			l__objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
-			l__objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
-				 			l__objExecutor.SetSegmentContext("notetycbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
-			l__objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
+				 			objExecutor.SetSegmentContext("le__hdrseg","3",false,FlowAttribute.PREVINSTANCE ,false);
+			objExecutor.SetServiceDataSource("itk_date_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_01","itk_date_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_date_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_date_02","itk_date_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_01","itk_datetime_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_datetime_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_datetime_02","itk_datetime_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_longtext_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_longtext_01","itk_longtext_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_numeric_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_01","itk_numeric_01","ITKPR_1");
+			objExecutor.SetServiceDataSource("itk_numeric_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_02","itk_numeric_02","ITKPR_2");
+			objExecutor.SetServiceDataSource("itk_numeric_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_03","itk_numeric_03","ITKPR_3");
+			objExecutor.SetServiceDataSource("itk_numeric_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_numeric_04","itk_numeric_04","ITKPR_4");
+			objExecutor.SetServiceDataSource("itk_text_01",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_01","itk_text_01",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_02",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_02","itk_text_02",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_03",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_03","itk_text_03",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_04","itk_text_04",string.Empty);
+			objExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.PREVINSTANCE ,"velleno_u_cdcnsaut","itk_text_05","itk_text_05",string.Empty);
+				 			objExecutor.SetSegmentContext("notetycbseg","1",true,FlowAttribute.POSTINSTANCE ,true);
+			objExecutor.SetServiceDataSource("notetypeenn",FlowAttribute.POSTINSTANCE ,"velleno_u_cdcnsaut","cmbnotetypeenn","cmbnotetypeenn",string.Empty);
 			// execute service
 				if(iEDKEIExists)
 				{
-					l__bReturn = base.ExecuteService(l__objExecutor, sServiceName);
+					bReturn = base.ExecuteService(objExecutor, sServiceName);
 				}
-				else if(l__bReturn)
+				else if(bReturn)
 				{
-					l__bReturn = l__objExecutor.ExecuteService();
+					bReturn = objExecutor.ExecuteService();
 				}
 
-					l__outMTD= l__objExecutor.GetLastOutMTD();  
+					outMTD= objExecutor.GetLastOutMTD();  
 					// The state control value is read from the screen even though this branch did
 					// not send it to the service. As in fetch, "tskstdscreeninit" is passed as the
 					// state name.
-					if (l__bReturn==true)
+					if (bReturn==true)
 					{	 
 						//logic to update ControlState
-						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", l__outMTD, sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("NCDCN",  "alnodex", "velleno_u_cdcnsaut", outMTD, sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					if (bActEx)
 					{
 						objActEx.ExecuteService_End(ref sServiceName);
 					}
-				return l__bReturn;
+				return bReturn;
 		  }
 		// Reached only when the lowercased name matched none of the five branches. With
 		// iEDKEIExists, the base class gets the name with a null executor. Without it, the

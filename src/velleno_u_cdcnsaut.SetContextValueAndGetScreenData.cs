@@ -66,9 +66,9 @@ namespace alnodex
                 XmlDocument xmlDocInfo = nodeScreenInfo.OwnerDocument;
                 XmlElement objxmle;
                 XmlElement dti;
-                XmlElement hdiiv;
+                XmlElement deniedTab;
                 XmlElement objglossary;
-                XmlElement objdrp_ddler_3;
+                XmlElement objcontrolext;
                 XmlElement objddt;
                 XmlElement objdce;
                 string strXml = string.Empty;
@@ -151,9 +151,9 @@ namespace alnodex
                 // authorised, dti stays empty.
                 if (!(objAorUl.IsNavigationAuthorized("alnodex", "CdcnAddDcn")))
                 {
-                    hdiiv = xmlDocInfo.CreateElement("t");
-                    hdiiv.SetAttribute("n", "CDCmainseAccounLk");
-                    dti.AppendChild(hdiiv);
+                    deniedTab = xmlDocInfo.CreateElement("t");
+                    deniedTab.SetAttribute("n", "CDCmainseAccounLk");
+                    dti.AppendChild(deniedTab);
                 }
 
                 XmlElement objcntlinfo = xmlDocInfo.CreateElement("ci");
@@ -260,9 +260,9 @@ namespace alnodex
                         strXml = oCE.GetCEIconDetails("1", "NCDCN", "alnodex", "velleno_u_cdcnsaut", string.Empty);
                         if (!string.IsNullOrEmpty(strXml))
                         {
-                            objdrp_ddler_3 = nodeScreenInfo.OwnerDocument.CreateElement("controlextensions");
-                            objdrp_ddler_3.InnerXml = strXml;
-                            nodeScreenInfo.AppendChild(objdrp_ddler_3);
+                            objcontrolext = nodeScreenInfo.OwnerDocument.CreateElement("controlextensions");
+                            objcontrolext.InnerXml = strXml;
+                            nodeScreenInfo.AppendChild(objcontrolext);
                         }
 
                         strXml = string.Empty;

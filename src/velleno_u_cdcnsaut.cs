@@ -106,15 +106,15 @@ namespace alnodex
 			oCE = new Plf.Ui.Ramco.Utility.ControlExtensions();
 			bCE = oCE.InitializeCETable("NCDCN", "alnodex", "velleno_u_cdcnsaut", string.Empty);
 
-			string strClickEvX = string.Empty;
+			string sCallOutDetails = string.Empty;
 			oAppCallOut = new Plf.Itk.Ramco.Callout.ApplicationCallOut();
 			// The callout string is read as per-character flags: a leading "y" (case-insensitive)
 			// turns on the server-side extension object, and a "y" in the second position sets the
 			// client extension flag. An empty or null result leaves both off.
-			strClickEvX = oAppCallOut.GetApplicationCallOut("NCDCN", "alnodex", string.Empty, "velleno_u_cdcnsaut", 0, null);
-			if (!string.IsNullOrEmpty(strClickEvX))
+			sCallOutDetails = oAppCallOut.GetApplicationCallOut("NCDCN", "alnodex", string.Empty, "velleno_u_cdcnsaut", 0, null);
+			if (!string.IsNullOrEmpty(sCallOutDetails))
 			{
-			    if (string.Compare(strClickEvX.Substring(0, 1), "y", true) == 0)
+			    if (string.Compare(sCallOutDetails.Substring(0, 1), "y", true) == 0)
 				{
 					bActEx = true;
 					try
@@ -131,7 +131,7 @@ namespace alnodex
 						bActEx = false;
 					}
 				}
-			    if (string.Compare(strClickEvX.Substring(1, 1), "y", true) == 0)
+			    if (string.Compare(sCallOutDetails.Substring(1, 1), "y", true) == 0)
                     bClientEx = true;
 			}
 			// The callout object is needed only to read the flags, so it is disposed before any
