@@ -854,8 +854,6 @@ namespace alnodex
 			// oResult or reqState is null and the next access throws outside the try block.
 			VWRequestState reqState = oResult.AsyncState as VWRequestState;
 			string sTargetURL = string.Empty;
-			string sProcessName = string.Empty;
-			string sProcessRef = string.Empty;
 			VWResponseState respState;
 			bool bNavig;
 			IDataBroker oDataBroker;
@@ -1261,11 +1259,11 @@ namespace alnodex
 					// case-sensitive. Every other name comes from htContextItems, and an unknown
 					// name returns null rather than throwing.
 					case "ICT_PARENTCOMPONENT":
-						return (object)m_conrvwrt_cctxt_component.GetControlValue("rvwrt_cctxt_component");
+						return m_conrvwrt_cctxt_component.GetControlValue("rvwrt_cctxt_component");
 					case "ICT_PARENTOU":
-						return (object)m_conrvwrt_cctxt_ou.GetControlValue("rvwrt_cctxt_ou");
+						return m_conrvwrt_cctxt_ou.GetControlValue("rvwrt_cctxt_ou");
 					case "ICT_LAUNCHINGOU":
-						return (object)m_conrvwrt_lctxt_ou.GetControlValue("rvwrt_lctxt_ou");
+						return m_conrvwrt_lctxt_ou.GetControlValue("rvwrt_lctxt_ou");
 					default:
 						if (htContextItems.ContainsKey(sContextName))
 							return htContextItems[sContextName];
@@ -1327,7 +1325,6 @@ namespace alnodex
 				// New elements must be created from the incoming node's document, or AppendChild
 				// throws.
 				XmlDocument ownerDoc = nodeScreenInfo.OwnerDocument;
-				XmlDocument tempDoc = new XmlDocument();
 				ISessionManager oSessionManager;
 				IContext oView;
 				IAuthorizedInfo oAuthorizedInfo;
@@ -1563,7 +1560,6 @@ namespace alnodex
 
 		public override void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{
-			string sTempOut = string.Empty;
 			XmlDocument ownerDoc = new XmlDocument();
 			try
 			{

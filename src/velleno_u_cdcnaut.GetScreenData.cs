@@ -24,7 +24,6 @@ namespace alnodex
                     objActEx.GetScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems);
                 }
                 XmlDocument oOwner = nodeScreenInfo.OwnerDocument;
-                XmlDocument doc = new XmlDocument();
                 XmlElement ilboObjInfo;
                 XmlElement dataSync;
                 XmlElement controlInfo;

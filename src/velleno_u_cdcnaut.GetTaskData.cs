@@ -31,8 +31,6 @@ namespace alnodex
         /// </summary>
         public override void GetTaskData(String sTabName, String sTaskName, XmlNode nodeScreenInfo)
 		{
-			String sFuncName = String.Empty;
-			XmlDocument xShared = new XmlDocument();
 
             try
             {

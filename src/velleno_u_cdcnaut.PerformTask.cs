@@ -38,9 +38,9 @@ namespace alnodex
 					objActEx.PerformTask_Start(sControlID, sEventName, sEventDetails, ref sTargetURL, ref htContextItems);
 				}
 				if (bCE)
-					SetContextValue("ICT_CONTROLEXT_LINKID", (object)string.Empty);
+					SetContextValue("ICT_CONTROLEXT_LINKID", string.Empty);
 				if (bLink)
-					SetContextValue("ICT_DYNAMIC_EVENTNAME", (object)string.Empty);
+					SetContextValue("ICT_DYNAMIC_EVENTNAME", string.Empty);
 				lSubscriptionID = 0;
 				blnTaskResult = false;
 				// Every service comes from the session's manager, so a missing "SessionManager"

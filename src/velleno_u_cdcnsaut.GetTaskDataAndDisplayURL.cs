@@ -25,8 +25,6 @@ internal sealed partial class velleno_u_cdcnsaut : Ramco.VW.RT.Web.Core.CILBO
 	/// </summary>
 	public override void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo) 
 	{
-		string sCdcmnauth1 = string.Empty;
-		System.Xml.XmlDocument dcScreen = new System.Xml.XmlDocument();
 
 		try
 		{

@@ -83,32 +83,32 @@ namespace alnodex
                 objtaskinfo.SetAttribute("dst", "0");
                 
                 // The page status is reset to "0" on every call, including tab-only requests.
-                objCon.SetContextValue("SCT_SETPAGE_STATUS", (object)"0");
+                objCon.SetContextValue("SCT_SETPAGE_STATUS", "0");
 
                 //Task information of the screen is sent to the prologue
                 if (sTabName == string.Empty)
                 {
-                    objtaskinfo.SetAttribute("at", (string)(object)GetContextValue("ICT_ACTIVE_TAB"));
-                    if (((string)(object)objCon.GetContextValue("SCT_LASTTASK_TYPE")) == "HELP")
+                    objtaskinfo.SetAttribute("at", (string)GetContextValue("ICT_ACTIVE_TAB"));
+                    if (((string)objCon.GetContextValue("SCT_LASTTASK_TYPE")) == "HELP")
                     {
                         // A help task type is inherited from the session's last task only when
                         // this screen has a parent ILBO and has no help task type of its own yet.
-                        if (((object)GetContextValue("ICT_PARENTILBO") != null) && ((object)(GetContextValue("ICT_HELPTASK_TYPE")) == null))
-                            SetContextValue("ICT_HELPTASK_TYPE", (object)objCon.GetContextValue("SCT_LASTTASK_TYPE"));
+                        if ((GetContextValue("ICT_PARENTILBO") != null) && (GetContextValue("ICT_HELPTASK_TYPE") == null))
+                            SetContextValue("ICT_HELPTASK_TYPE", objCon.GetContextValue("SCT_LASTTASK_TYPE"));
                     }
 
-                    if ((string)(object)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
+                    if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
                     {
                         objtaskinfo.SetAttribute("ttype", "HELP");
                         // The session's last-task marker is cleared once it is used, so the help
                         // state does not carry over into the next task launched from the session.
-                        objCon.SetContextValue("SCT_LASTTASK_TYPE", (object)"");
+                        objCon.SetContextValue("SCT_LASTTASK_TYPE", "");
                     }
                     else
                     {
                         // Any value other than "HELP", including null, is normalised to "NOTHELP".
                         // This means the prologue always receives one of the two values.
-                        SetContextValue("ICT_HELPTASK_TYPE", (object)"NOTHELP");
+                        SetContextValue("ICT_HELPTASK_TYPE", "NOTHELP");
                         objtaskinfo.SetAttribute("ttype", "NOTHELP");
                     }
 					if(oDlink != null)
@@ -116,7 +116,7 @@ namespace alnodex
                         // The login language id is converted with ToString without a null check,
                         // so a session without SCT_LOGINLANGID makes this throw into the outer
                         // catch.
-                        Hashtable htTasks = oDlink.GetIlboTasks("NCDCN","alnodex","velleno_u_cdcnsaut",((object)(objCon.GetContextValue("SCT_LOGINLANGID"))).ToString(),String.Empty);
+                        Hashtable htTasks = oDlink.GetIlboTasks("NCDCN","alnodex","velleno_u_cdcnsaut",objCon.GetContextValue("SCT_LOGINLANGID").ToString(),String.Empty);
                         if(htTasks !=null && htTasks.Count>0)
                         {
                             string[] keys = new string[htTasks.Count+1];
@@ -130,7 +130,7 @@ namespace alnodex
                                 m_conitk_select_link.AddListItem("itk_select_link", i, htTasks[keys[i]].ToString());
                             }
                         }
-                        XmlNode dlNode = oDlink.GetIlboTaskData("NCDCN","alnodex","velleno_u_cdcnsaut", ((object)(objCon.GetContextValue("SCT_LOGINLANGID"))).ToString(),String.Empty);
+                        XmlNode dlNode = oDlink.GetIlboTaskData("NCDCN","alnodex","velleno_u_cdcnsaut", objCon.GetContextValue("SCT_LOGINLANGID").ToString(),String.Empty);
                         if(dlNode != null)
                         {
                             XmlElement objdl = nodeScreenInfo.OwnerDocument.CreateElement("dlink");
@@ -166,13 +166,13 @@ namespace alnodex
                 {
                         
                     //For Setting Focus position & IlBO HTML
-                    objtaskinfo.SetAttribute("fc", (string)(object)GetContextValue("ICT_FOCUSCONTROL"));
-                    objtaskinfo.SetAttribute("ihsp", (string)(object)GetContextValue("ICT_ILBOHSP"));
+                    objtaskinfo.SetAttribute("fc", (string)GetContextValue("ICT_FOCUSCONTROL"));
+                    objtaskinfo.SetAttribute("ihsp", (string)GetContextValue("ICT_ILBOHSP"));
                     // The scroll positions are one-shot. Each one is reported once and then reset
                     // to "0", so a later full load starts at the top.
-                    SetContextValue("ICT_ILBOHSP", (object)"0");
-                    objtaskinfo.SetAttribute("ivsp", (string)(object)GetContextValue("ICT_ILBOVSP"));
-                    SetContextValue("ICT_ILBOVSP", (object)"0");
+                    SetContextValue("ICT_ILBOHSP", "0");
+                    objtaskinfo.SetAttribute("ivsp", (string)GetContextValue("ICT_ILBOVSP"));
+                    SetContextValue("ICT_ILBOVSP", "0");
 
                     //To Get the control information
                     m_concmbcurrency.RenderAsXML(RenderType.All, objcntlinfo);
@@ -247,7 +247,7 @@ namespace alnodex
 
                         strXml = string.Empty;
                         Plf.Ui.Ramco.Utility.Glossary objGlossary = new Plf.Ui.Ramco.Utility.Glossary();
-                        strXml = objGlossary.GetGlossaryContent("NCDCN", "alnodex", "velleno_u_cdcnsaut", sTabName, (string)(object)objCon.GetContextValue("SCT_LOGINLANGID"), null);
+                        strXml = objGlossary.GetGlossaryContent("NCDCN", "alnodex", "velleno_u_cdcnsaut", sTabName, (string)objCon.GetContextValue("SCT_LOGINLANGID"), null);
                         objGlossary.Clear();
                         if (!string.IsNullOrEmpty(strXml))
                         {
