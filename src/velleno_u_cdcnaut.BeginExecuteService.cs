@@ -6,7 +6,6 @@ namespace alnodex{
 	using Plf.Itk.Ramco.Callout;
 	using Ramco.VW.RT.State;
 	using Ramco.VW.RT.AsyncResult;
-	using alnodex;
 	using Plf.Ramco.WebCallout.Interface;
 	using Plf.Ui.Ramco.Utility;
 	using ICallout = Plf.Ramco.WebCallout.Interface.ICallout;

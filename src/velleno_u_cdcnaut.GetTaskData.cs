@@ -9,11 +9,7 @@ using Ramco.VW.RT.Web.Core;
 
 //** Custom Namespace - Start
 
-using System;
-using System.Runtime;
-using System.Xml;
 using System.Xml.Serialization; 
-using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 
 //** Custom Namespace - End
