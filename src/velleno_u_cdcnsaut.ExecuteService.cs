@@ -48,7 +48,7 @@ namespace alnodex
 
 				// The incoming name is lowercased before comparing, so matching ignores case. The
 				// literals compared against must stay lowercase or the branch can never match.
-				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrauthor" )) 
+				if(sServiceName.ToLower() == "cdcsedrcrsrauthor") 
 				{ 
 					// Passed to ProcessState for this branch after a successful run.
 					orgtopstate= "cdcmainseauthortr";
@@ -179,7 +179,7 @@ namespace alnodex
 				// Note authorization binds exactly the same fields and grid columns as the
 				// authorize branch. Only the service name and the state name passed to
 				// ProcessState differ.
-				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrcdcnau" )) 
+				if(sServiceName.ToLower() == "cdcsedrcrsrcdcnau") 
 				{ 
 					orgtopstate= "cdcmainsecdcnautr";
 					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrcdcnau","alnodex","velleno_u_cdcnsaut");
@@ -279,7 +279,7 @@ namespace alnodex
 		  }
 				// Delete binds the same fields as authorize except authorizeaccountbasednote,
 				// which is not sent from the header.
-				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrdelete" )) 
+				if(sServiceName.ToLower() == "cdcsedrcrsrdelete") 
 				{ 
 					orgtopstate= "cdcmainsedeletetr";
 					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrdelete","alnodex","velleno_u_cdcnsaut");
@@ -379,7 +379,7 @@ namespace alnodex
 				// Fetch sends the header and extension fields but no current grid rows, so the
 				// grid is only filled from the output. It binds txtuseridentity under the data
 				// item "useridout", where the other branches use "useridentity".
-				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrfet" )) 
+				if(sServiceName.ToLower() == "cdcsedrcrsrfet") 
 				{ 
 					orgtopstate= "cdcmainsefth";
 					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrfet","alnodex","velleno_u_cdcnsaut");
@@ -470,7 +470,7 @@ namespace alnodex
 				// Init fills the five combo boxes from the service output, each through its own
 				// one-field POSTINSTANCE segment. It sends only the extension fields in
 				// le__hdrseg. No header, grid or state segment is bound in this branch.
-				if((sServiceName.ToLower().ToString() == "cdcsedrcrsrinit" )) 
+				if(sServiceName.ToLower() == "cdcsedrcrsrinit") 
 				{ 
 					orgtopstate= "cdcmainseinit";
 					objExecutor.SetExecutionContext("ncdcn","cdcsedrcrsrinit","alnodex","velleno_u_cdcnsaut");
