@@ -1,4 +1,5 @@
 using System;
+using System.Transactions;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.XPath;
@@ -536,7 +537,7 @@ namespace alnodex
 	
     /// <summary>
     /// Async form of PreProcess2 that runs the same "cdcautmasrinit" service on the request state
-    /// with transaction scope 2. Results reach the controls only in EndPreProcess2.
+    /// with the transaction scope Suppress. Results reach the controls only in EndPreProcess2.
     /// </summary>
     public override IAsyncResult BeginPreProcess2(AsyncCallback cb,VWRequestState reqState)
     {
@@ -547,7 +548,7 @@ namespace alnodex
           objActEx.PreProcess2_Start(ref htContextItems);
         }
         ((VWMsgRequest)(reqState)).ServiceName= "cdcautmasrinit";
-        ((VWMsgRequest)(reqState)).TransactionScope= 2;
+        ((VWMsgRequest)(reqState)).TransactionScope= TransactionScopeOption.Suppress;
         return BeginExecuteService(cb,reqState);
       }
       catch(System.Exception exp)
@@ -646,7 +647,7 @@ namespace alnodex
 		
 	
     /// <summary>
-    /// Async form of PreProcess3 for the "cdcautmasrfet" service, with transaction scope 2 to match
+    /// Async form of PreProcess3 for the "cdcautmasrfet" service, with the transaction scope Suppress to match
     /// the init step.
     /// </summary>
     public override IAsyncResult BeginPreProcess3(AsyncCallback cb, VWRequestState reqState)
@@ -658,7 +659,7 @@ namespace alnodex
           objActEx.PreProcess3_Start(ref htContextItems);
         }
         ((VWMsgRequest)(reqState)).ServiceName= "cdcautmasrfet";
-        ((VWMsgRequest)(reqState)).TransactionScope= 2;
+        ((VWMsgRequest)(reqState)).TransactionScope= TransactionScopeOption.Suppress;
         return BeginExecuteService(cb,reqState);
       }
       catch(System.Exception exp)
